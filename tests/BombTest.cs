@@ -1,0 +1,17 @@
+using GTA;
+using GTA.Math;
+using GTAV_F14Helper;
+
+[TestClass]
+public class BombTest
+{
+    [TestMethod]
+    public void PlacesProp()
+    {
+        Vector3 position = new(1, 2, 3);
+        Vector3 rotation = new(0, 0, 90);
+        new Bomb(rotation, position);
+        Prop prop = World.Props[new Bomb(position, rotation).Handle];
+        Assert.AreEqual((position, rotation), (prop.Position, prop.Rotation));
+    }
+}
