@@ -20,6 +20,7 @@ namespace GTAV_F14Helper
             Model model = "prop_ld_bomb_01";
             if (!model.IsLoaded) model.Request(1000);
             Prop prop = World.CreateProp(model, position, false, false);
+            if (prop == null) return 0;
 
             Function.Call((Hash)0x0A50A1EEDAD01E65, prop.Handle, true);
             Function.Call(Hash.SET_ENTITY_LOAD_COLLISION_FLAG, prop.Handle, true);

@@ -20,7 +20,7 @@ public class Prop(int handle) : Entity(handle);
 
 public static class World
 {
-    public static List<Prop> Props = [];
+    public static List<Prop> Props = [null];
 
     public static Prop CreateProp(Model model, Vector3 position, bool dynamic, bool placeOnGround)
     {

@@ -10,7 +10,6 @@ public class BombTest
     {
         Vector3 position = new(1, 2, 3);
         Vector3 rotation = new(0, 0, 90);
-        new Bomb(rotation, position);
         Prop prop = World.Props[new Bomb(position, rotation).Handle];
         Assert.AreEqual((position, rotation), (prop.Position, prop.Rotation));
     }
